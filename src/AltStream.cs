@@ -1,0 +1,16 @@
+namespace ZpsCOMLib
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// COM callers reach Name and Size only through IAltStream; keep the Guid fixed.
+    /// </summary>
+    [ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("BBA7CE82-D160-4DB4-B8B6-B3A920BA1561")]
+    public class AltStream : IAltStream
+    {
+        public string Name { get; set; }
+
+        public long Size { get; set; }
+    }
+}
