@@ -1,0 +1,9 @@
+namespace ZpsCOMLib
+{
+    public interface IAltStream
+    {
+        string Name { get; set; }
+
+        long Size { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZpsCOMLib
+{
+    public interface ICreateFile
+    {
+    }
+}
